@@ -1,0 +1,28 @@
+using System;
+using Utility;
+using PlatForm;
+using System.Windows.Forms;
+using IOModule;
+
+namespace LANNOTRA
+{
+    public class i8014W : IPlugin       
+    {
+        public void Execute(CIO io, bool ifOffline)
+        {
+            try
+            {
+                frmI8014W d = new frmI8014W(io);
+                // The title is only set after the dialog closes with OK.
+                if (d.ShowDialog() == DialogResult.OK)
+                    d.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
+                d.Dispose();
+            }
+            catch(Exception e)
+            {
+                EventCenter.Raise(io.module.ID + " Load Form Failed", e.Message); 
+            }
+
+        }
+    }
+}
