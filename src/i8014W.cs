@@ -13,9 +13,8 @@ namespace LANNOTRA
             try
             {
                 frmI8014W d = new frmI8014W(io);
-                // The title is only set after the dialog closes with OK.
-                if (d.ShowDialog() == DialogResult.OK)
-                    d.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
+                d.Text = io.module.ID + "====Slot[" + io.slotLocate + "]";
+                d.ShowDialog();
                 d.Dispose();
             }
             catch(Exception e)
