@@ -55,7 +55,7 @@ namespace LANNOTRA
 
                     // TickCount wraps after about 24.9 days, so differences across the wrap come
                     // out negative.
-                    return (Int64)Environment.TickCount;
+                    return Environment.TickCount;
                 }
             }
         }
